@@ -265,9 +265,9 @@ namespace ASP {
                 @__pageInspectorArgs[4] = true;
                 this.__PageInspector_BeginRenderTracing(@__pageInspectorArgs);
                 // Each WriteUTF8ResourceString call takes an offset and a length within the shared
-                // string resource. The slices follow on from each other: 0+456=456, 456+857=1313,
-                // and 1313+16211=17524. Editing the markup changes all of them together.
-                this.WriteUTF8ResourceString(@__w, 0, 456, false);
+                // string resource. The slices follow on from each other: 0+114=114, 114+454=568,
+                // and 568+531=1099. Editing the markup changes all of them together.
+                this.WriteUTF8ResourceString(@__w, 0, 114, false);
             }
             {
                 object[] @__pageInspectorArgs = new object[1];
@@ -302,7 +302,7 @@ namespace ASP {
                 @__pageInspectorArgs[3] = 856;
                 @__pageInspectorArgs[4] = true;
                 this.__PageInspector_BeginRenderTracing(@__pageInspectorArgs);
-                this.WriteUTF8ResourceString(@__w, 456, 857, false);
+                this.WriteUTF8ResourceString(@__w, 114, 454, false);
             }
             {
                 object[] @__pageInspectorArgs = new object[1];
@@ -334,7 +334,7 @@ namespace ASP {
                 @__pageInspectorArgs[3] = 16175;
                 @__pageInspectorArgs[4] = true;
                 this.__PageInspector_BeginRenderTracing(@__pageInspectorArgs);
-                this.WriteUTF8ResourceString(@__w, 1313, 16211, false);
+                this.WriteUTF8ResourceString(@__w, 568, 531, false);
             }
             {
                 object[] @__pageInspectorArgs = new object[1];
@@ -432,7 +432,7 @@ namespace ASP {
                 @__pageInspectorArgs[3] = 2489;
                 @__pageInspectorArgs[4] = true;
                 this.__PageInspector_BeginRenderTracing(@__pageInspectorArgs);
-                this.WriteUTF8ResourceString(@__w, 17524, 2496, false);
+                this.WriteUTF8ResourceString(@__w, 1099, 1559, false);
             }
             {
                 object[] @__pageInspectorArgs = new object[1];
